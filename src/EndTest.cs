@@ -76,12 +76,11 @@ namespace KanaTrain
             int richtig = 0;
             int falsch = 0;
             bool f = true;
-            // Collects distinct characters in first-seen order as a comma-joined string. Contains
-            // tests the whole string, so a value found inside one already collected is skipped.
+            // Collects distinct characters in first-seen order as a comma-joined string.
             foreach (string str in testResult)
             {
                 strArray = str.Split(',');
-                if (merkString.Length != 0 && !merkString.Contains(strArray[1]))
+                if (merkString.Length != 0 && Array.IndexOf(merkString.Split(','), strArray[1]) < 0)
                 {
                     merkString = merkString + "," + strArray[1];
                     continue;
@@ -108,11 +107,11 @@ namespace KanaTrain
                 labelRichtig.Font = new Font("Times New Roman", 12f, FontStyle.Bold);
                 labelFalsch.ForeColor = Color.Crimson;
                 labelFalsch.Font = new Font("Times New Roman", 12f, FontStyle.Bold);
-                // An entry belongs to a character when it contains that character anywhere. A
-                // single "false" entry marks the whole character wrong.
+                // An entry belongs to a character when its character field equals it. A single
+                // "false" entry marks the whole character wrong.
                 foreach (string uebungString in testResult)
                 {
-                    if (uebungString.Contains(eingabe))
+                    if (uebungString.Split(',')[1] == eingabe)
                     {
                         if (uebungString.Substring(0, 4) == "true")
                         {
@@ -144,15 +143,15 @@ namespace KanaTrain
                 // wide) and the right count at left+60.
                 labelRichtig.Location = new Point((left + 10) + 0x32, top);
 
-                // A count of two or more digits is moved 7 px left so it does not run into the
-                // character box.
-                if (labelFalsch.Text.Length > 1)
-                {
-                    labelFalsch.Location = new Point(labelFalsch.Location.X - 7, labelFalsch.Location.Y);
-                }
-                else if (labelFalsch.Text.Length > 2)
+                // A count of two digits is moved 7 px left, one of three 14 px, so it does not run
+                // into the character box.
+                if (labelFalsch.Text.Length > 2)
                 {
                     labelFalsch.Location = new Point(labelFalsch.Location.X - 14, labelFalsch.Location.Y);
+                }
+                else if (labelFalsch.Text.Length > 1)
+                {
+                    labelFalsch.Location = new Point(labelFalsch.Location.X - 7, labelFalsch.Location.Y);
                 }
 
 

@@ -663,7 +663,7 @@ namespace KanaTrain
                             flag = true;
                         }
 
-                        num = zufallsGenerate.Next(0, 3);
+                        num = zufallsGenerate.Next(0, 6);
                         uebersetzung = kana_jajujo[num, 0];
                         zeichen = kana_jajujo[num, 1];
                         break;

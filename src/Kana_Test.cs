@@ -280,8 +280,11 @@ namespace KanaTrain
                 {
                     this.testsDataset.WriteXml(Application.StartupPath + "\\TestResults.XML");
                 }
-                EndTest endTest = new EndTest(this.rightWrongSave);
-                endTest.ShowDialog();
+                if (this.showEndStats)
+                {
+                    EndTest endTest = new EndTest(this.rightWrongSave);
+                    endTest.ShowDialog();
+                }
                 base.Close();
             }
             this.testerControl.setCounter(this.countCorrect, this.countShown, this.testsDataset.Fehler_Kana.Rows.Count);

@@ -26,6 +26,30 @@ namespace KanaTrain.Tests
         }
 
         /// <summary>
+        /// A drill over the group a-i-u-e-o, made as kanaTest makes it.
+        /// </summary>
+        public static Kana_Test Drill(bool hira, bool showHints)
+        {
+            return new Kana_Test(hira, showHints, true, false, false, false, false, false, false, false, false, false, false, false, false,
+                false, false, false, false, false, false, false, false, false, false, false, false, false);
+        }
+
+        /// <summary>
+        /// Types the right reading, or a wrong one, into a drill without hints and presses "...".
+        /// </summary>
+        public static void Answer(Kana_Test drill, bool right)
+        {
+            BaseTester tester = Feld<BaseTester>(drill, "testerControl");
+            Feld<TextBox>(tester, "vokabelTextBox").Text = right ? Feld<string>(tester, "uebersetzung") : "x";
+            Feld<Button>(tester, "sendButton").PerformClick();
+        }
+
+        public static bool IsMessageBox(Form form)
+        {
+            return form.GetType().Name == "MessageBoxForm";
+        }
+
+        /// <summary>
         /// Runs action while a timer hands every open form to answer every 50 ms. After 30 s every
         /// open form is closed and the test fails, so a job that never ends does not hang.
         /// </summary>
