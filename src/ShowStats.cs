@@ -7,7 +7,7 @@ using System.Windows.Forms;
 namespace KanaTrain
 {
     /// <summary>
-    /// Lists each distinct result value with the number of entries containing it, in columns of
+    /// Lists each distinct result value with the number of entries equal to it, in columns of
     /// ten.
     /// </summary>
     public class ShowStats : Form
@@ -54,13 +54,12 @@ namespace KanaTrain
             this.MaximizeBox = false;
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             string text = string.Empty;
-            // Duplicates are found by substring search in the joined text, so a value that occurs
-            // inside an earlier one is not listed separately. Empty input still yields one empty
-            // entry, shown with count 0.
+            // Duplicates are found among the whole entries of the joined text. Empty input still
+            // yields one empty entry.
             string[] array = testResult;
             foreach (string value in array)
             {
-                if (text.Length != 0 && !text.Contains(value))
+                if (text.Length != 0 && Array.IndexOf(text.Split(','), value) < 0)
                 {
                     text = text + "," + value;
                 }
@@ -81,10 +80,10 @@ namespace KanaTrain
                 label.ForeColor = Color.Crimson;
                 label.Font = new Font("Times New Roman", 12f, FontStyle.Bold);
                 array = testResult;
-                // Counts entries that contain the value anywhere, not only exact matches.
+                // Counts the entries equal to the value.
                 foreach (string text3 in array)
                 {
-                    if (text3.Contains(text2))
+                    if (text3 == text2)
                     {
                         num4++;
                     }

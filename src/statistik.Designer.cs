@@ -74,7 +74,7 @@ namespace KanaTrain
             this.hiraDataGridView.Name = "hiraDataGridView";
             this.hiraDataGridView.ReadOnly = true;
             this.hiraDataGridView.RowHeadersWidth = 25;
-            this.hiraDataGridView.RowTemplate.Height = 15;
+            this.hiraDataGridView.RowTemplate.Height = 18;
             this.hiraDataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.hiraDataGridView.Size = new System.Drawing.Size(659, 268);
             this.hiraDataGridView.TabIndex = 0;
@@ -190,7 +190,7 @@ namespace KanaTrain
             this.kataDataGridView.Name = "kataDataGridView";
             this.kataDataGridView.ReadOnly = true;
             this.kataDataGridView.RowHeadersWidth = 25;
-            this.kataDataGridView.RowTemplate.Height = 15;
+            this.kataDataGridView.RowTemplate.Height = 18;
             this.kataDataGridView.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.kataDataGridView.Size = new System.Drawing.Size(659, 268);
             this.kataDataGridView.TabIndex = 3;

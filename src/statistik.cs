@@ -65,8 +65,8 @@ namespace KanaTrain
         private void kanaDataGridView_RowStateChanged(object sender, DataGridViewRowStateChangedEventArgs e)
         {
             // Tests without mistakes cannot stay selected, so a statistic only gathers tests that
-            // had errors.
-            if (e.StateChanged == DataGridViewElementStates.Selected &&
+            // had errors. Mono reports the row's whole state here, so Selected is tested as a flag.
+            if ((e.StateChanged & DataGridViewElementStates.Selected) != 0 &&
                 e.Row.Cells[this.wrongKanasDataGridViewTextBoxColumn.Index].Value.ToString() == String.Empty &&
                 e.Row.Selected)
             {
