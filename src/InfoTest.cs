@@ -39,7 +39,7 @@ namespace KanaTrain
             this.backButton.Text = Properties.Language.Abbrechen;
             this.hintsCheckBox.Text = Properties.Language.ZeigeTipp;
             hintsCheckBox.Enabled = showHint;
-            this.statisticCheckBox.Enabled = showStats;
+            this.statisticCheckBox.Enabled = showStats && !this.questionsTextBox.Text.Equals("0");
             // Moving Checked from the designer's true to false raises
             // statisticCheckBox_CheckedChanged, so the showStats field ends up equal to the
             // argument.
@@ -109,7 +109,7 @@ namespace KanaTrain
             {
                 if (this.statsactive)
                 {
-                    this.showStats = this.statisticCheckBox.Checked;
+                    this.showStats = this.statisticCheckBox.Enabled && this.statisticCheckBox.Checked;
                 }
                 this.showEndStats = this.endStatisticsCheckBox.Checked;
             }
@@ -121,7 +121,12 @@ namespace KanaTrain
             // "12".
             int wert = 0;
             int.TryParse(this.questionsTextBox.Text, out wert);
-            this.questionsTextBox.Text = wert.ToString();
+            // Rewriting the text puts the caret at the start, so it is set back to the end.
+            if (this.questionsTextBox.Text != wert.ToString())
+            {
+                this.questionsTextBox.Text = wert.ToString();
+                this.questionsTextBox.SelectionStart = this.questionsTextBox.Text.Length;
+            }
             // Statistics can be saved only with hints off and a question count other than 0.
             if (!this.hintsCheckBox.Checked && this.statsactive)
             {

@@ -284,6 +284,7 @@ namespace KanaTrain
                 {
                     EndTest endTest = new EndTest(this.rightWrongSave);
                     endTest.ShowDialog();
+                    endTest.Dispose();
                 }
                 base.Close();
             }

@@ -243,10 +243,11 @@ namespace KanaTrain
             this.fortschrittAnzeigeLabel.Text = countCorrect.ToString() + "/" + countShown;
             double x = ((double)countCorrect / (double)countShown);
             x *= 100;
+            x = System.Convert.ToInt32(x);
             this.fortschrittAnzeigeLabel.Text += " (" + System.Convert.ToInt32(x) + "%)";
-            // Blue depends on the rounded percent, but the other colours use the unrounded one.
-            // Convert.ToInt32 rounds half to even, so 199 of 200 gives 99.5 and shows as 100% in
-            // blue, while 9 of 10 gives 90 and shows green.
+            // All colours depend on the rounded percent that is shown. Convert.ToInt32 rounds half
+            // to even, so 199 of 200 gives 99.5 and shows as 100% in blue, while 9 of 10 gives 90
+            // and shows green.
             if (System.Convert.ToInt32(x) == 100)
             {
                 this.fortschrittAnzeigeLabel.ForeColor = Color.Blue;

@@ -39,10 +39,10 @@ namespace KanaTrain
             // "88%".
             double e = (double)countCorrect / (double)countShown;
             e = e * 100;
+            e = Convert.ToInt32(e);
             fortschrittAnzeigeLabel.Text += " (" + Convert.ToInt32(e).ToString() + "%)";
 
-            // Blue checks the rounded value, but the lower tiers check the raw one, so 89.6 shows
-            // "90%" in orange.
+            // All tiers check the rounded value that is shown, so 89.6 shows "90%" in green.
             if (Convert.ToInt32(e) == 100)
             {
                 fortschrittAnzeigeLabel.ForeColor = Color.Blue;

@@ -98,6 +98,7 @@ namespace KanaTrain
             Statistik sta = new Statistik();
             this.Hide();
             sta.ShowDialog();
+            sta.Dispose();
             this.Show();
         }
         /// <summary>
@@ -194,6 +195,7 @@ namespace KanaTrain
                 k.Show(); //Starte das Kana-Testformular
             }
             else this.Show(); //Wenn der Benutzer keine Konfiguration auswählt, kehrt er ins Kana-Test-Menü zurück
+            formumfrage.Dispose();
 
         }
         /// <summary>
@@ -266,6 +268,7 @@ namespace KanaTrain
                 k.Show(); //Starte das Kana-Testformular
             }
             else this.Show(); //Wenn der Benutzer keine Konfiguration auswählt, kehrt er ins Kana-Test-Menü zurück
+            formumfrage.Dispose();
         }
         /// <summary>
         /// Training starten.

@@ -103,6 +103,7 @@ namespace KanaTrain
 
             ShowStats ss = new ShowStats(wrongStrArr);
             ss.ShowDialog();
+            ss.Dispose();
         }
 	}
 }

@@ -111,11 +111,11 @@ namespace KanaTrain.Tests
         }
 
         [Fact]
-        public void CancelReturnsToTheMainWindowAndTextCountsAsUnlimited()
+        public void CancelReturnsToTheMainWindowAndTextCountsAsUnlimitedAndDigitsTypeInOrder()
         {
             kanaTest main = new kanaTest();
             main.Show();
-            string questions = null;
+            string questions = null, typed = null;
             Ui.WithWindows(form =>
             {
                 InfoTest info = form as InfoTest;
@@ -123,9 +123,14 @@ namespace KanaTrain.Tests
                 TextBox count = Ui.Feld<TextBox>(info, "questionsTextBox");
                 count.Text = "abc";
                 questions = count.Text;
+                count.SelectionStart = 1;
+                count.SelectedText = "1";
+                count.SelectedText = "0";
+                typed = count.Text;
                 Ui.Feld<Button>(info, "backButton").PerformClick();
             }, () => Ui.Feld<ToolStripMenuItem>(main, "testsToolStripMenuItem").PerformClick());
             Assert.Equal("0", questions);
+            Assert.Equal("10", typed);
             Assert.True(main.Visible);
             Assert.Empty(Application.OpenForms.OfType<Kana_Test>());
             main.Dispose();
