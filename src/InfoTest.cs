@@ -101,8 +101,8 @@ namespace KanaTrain
         }
         private void startButton_Click(object sender, System.EventArgs e)
         {
-            // The text always holds an int here because questionsTextBox_TextChanged rewrites it
-            // on every change.
+            // The text always holds an int here because questionsTextBox_TextChanged rewrites any
+            // other text on every change.
             this.questions = System.Convert.ToInt32(this.questionsTextBox.Text);
             // With 0 (unlimited) the flags keep the values the checkbox handlers last stored.
             if (this.questions != 0)
