@@ -53,77 +53,74 @@ namespace KanaTrain
         {
             this.MaximizeBox = false;
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
-            string text = string.Empty;
+            string merkString = string.Empty;
             // Duplicates are found among the whole entries of the joined text. Empty input still
             // yields one empty entry.
-            string[] array = testResult;
-            foreach (string value in array)
+            foreach (string value in testResult)
             {
-                if (text.Length != 0 && Array.IndexOf(text.Split(','), value) < 0)
+                if (merkString.Length != 0 && Array.IndexOf(merkString.Split(','), value) < 0)
                 {
-                    text = text + "," + value;
+                    merkString = merkString + "," + value;
                 }
-                else if (text.Length == 0)
+                else if (merkString.Length == 0)
                 {
-                    text = value;
+                    merkString = value;
                 }
             }
-            array = text.Split(',');
-            int num = 10;
-            int num2 = 0;
-            int num3 = 0;
-            string[] array2 = array;
-            foreach (string text2 in array2)
+            string[] strMerkArray = merkString.Split(',');
+            int top = 10;
+            int left = 0;
+            int count = 0;
+            foreach (string eingabe in strMerkArray)
             {
-                Label label = new Label();
-                int num4 = 0;
-                label.ForeColor = Color.Crimson;
-                label.Font = new Font("Times New Roman", 12f, FontStyle.Bold);
-                array = testResult;
+                Label labelFalsch = new Label();
+                int labelFalschCounter = 0;
+                labelFalsch.ForeColor = Color.Crimson;
+                labelFalsch.Font = new Font("Times New Roman", 12f, FontStyle.Bold);
                 // Counts the entries equal to the value.
-                foreach (string text3 in array)
+                foreach (string uebungString in testResult)
                 {
-                    if (text3 == text2)
+                    if (uebungString == eingabe)
                     {
-                        num4++;
+                        labelFalschCounter++;
                     }
                 }
-                label.Text = num4.ToString();
-                label.AutoSize = true;
-                label.Location = new Point(num2 + 10, num);
+                labelFalsch.Text = labelFalschCounter.ToString();
+                labelFalsch.AutoSize = true;
+                labelFalsch.Location = new Point(left + 10, top);
                 // Shifts the label 7 px left per extra digit so counts stay right-aligned beside
                 // the box: "12" goes to x-7, "123" to x-14.
-                if (label.Text.Length > 2)
+                if (labelFalsch.Text.Length > 2)
                 {
-                    label.Location = new Point(label.Location.X - 14, label.Location.Y);
+                    labelFalsch.Location = new Point(labelFalsch.Location.X - 14, labelFalsch.Location.Y);
                 }
-                else if (label.Text.Length > 1)
+                else if (labelFalsch.Text.Length > 1)
                 {
-                    label.Location = new Point(label.Location.X - 7, label.Location.Y);
+                    labelFalsch.Location = new Point(labelFalsch.Location.X - 7, labelFalsch.Location.Y);
                 }
                 TextBox textBox = new TextBox();
-                textBox.Location = new Point(num2 + 30, num);
-                textBox.Tag = text2;
+                textBox.Location = new Point(left + 30, top);
+                textBox.Tag = eingabe;
                 textBox.Size = new Size(25, 20);
                 textBox.Font = new Font("MS Mincho", 12f, FontStyle.Regular, GraphicsUnit.Point, 128);
                 textBox.TextAlign = HorizontalAlignment.Center;
-                textBox.Text = text2;
+                textBox.Text = eingabe;
                 textBox.ReadOnly = true;
                 textBox.BackColor = Color.LightPink;
-                base.Controls.Add(textBox);
-                base.Controls.Add(label);
-                num += 25;
-                num3++;
+                this.Controls.Add(textBox);
+                this.Controls.Add(labelFalsch);
+                top += 25;
+                count++;
                 // Each column has ten rows 25 px apart. Each further column sits 80 px to the
                 // right and widens the form by 70 px, so the 23rd value lands at y 60 with its box
                 // at x 190. The form widens after every tenth value, even if no more values
                 // follow.
-                if (num3 == 10)
+                if (count == 10)
                 {
-                    num2 += 80;
-                    base.Size = new Size(base.Size.Width + 70, base.Size.Height);
-                    num3 = 0;
-                    num = 10;
+                    left += 80;
+                    this.Size = new Size(this.Size.Width + 70, this.Size.Height);
+                    count = 0;
+                    top = 10;
                 }
             }
         }
