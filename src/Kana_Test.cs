@@ -286,7 +286,7 @@ namespace KanaTrain
                     endTest.ShowDialog();
                     endTest.Dispose();
                 }
-                base.Close();
+                this.Close();
             }
             this.testerControl.setCounter(this.countCorrect, this.countShown, this.testsDataset.Fehler_Kana.Rows.Count);
         }
@@ -308,24 +308,24 @@ namespace KanaTrain
                 this.hints = new string[3, 2];
                 for (int i = 0; i < 3; i++)
                 {
-                    string empty = string.Empty;
-                    string empty2 = string.Empty;
-                    bool flag = false;
+                    string hintZeichen = string.Empty;
+                    string hintUebersetzung = string.Empty;
+                    bool gefunden = false;
                     // Draws until a character differs from the answer and from the distractors
                     // already chosen. Unfilled slots are null and never match. The selected rows
                     // must hold at least four distinct characters, or this loop never ends.
                     do
                     {
-                        this.kanas.CreateRandomDigit(ref empty, ref empty2);
-                        if (empty != this.zeichen && this.hints[0, 1] != empty && this.hints[1, 1] != empty && this.hints[2, 1] != empty)
+                        this.kanas.CreateRandomDigit(ref hintZeichen, ref hintUebersetzung);
+                        if (hintZeichen != this.zeichen && this.hints[0, 1] != hintZeichen && this.hints[1, 1] != hintZeichen && this.hints[2, 1] != hintZeichen)
                         {
                             // Column 0 holds the reading, column 1 the character.
-                            this.hints[i, 0] = empty2;
-                            this.hints[i, 1] = empty;
-                            flag = true;
+                            this.hints[i, 0] = hintUebersetzung;
+                            this.hints[i, 1] = hintZeichen;
+                            gefunden = true;
                         }
                     }
-                    while (!flag);
+                    while (!gefunden);
                 }
             }
             this.testerControl.newQuestion(this.zeichen, this.uebersetzung, this.showHints, this.hints);
