@@ -61,7 +61,6 @@ namespace KanaTrain
             //Dieser Aufruf ist für den Designer erforderlich.
             InitializeComponent();
 
-            this.merken = new string[testResult.Length];
             this.merken = testResult;
             // Replaces the designer's "Result" title with the localized one.
             this.Text = Properties.Language.Ergebnis;
@@ -72,10 +71,10 @@ namespace KanaTrain
             this.MaximizeBox = false;
             this.FormBorderStyle = FormBorderStyle.FixedSingle;
             string merkString = string.Empty;
-            string[] strArray = new string[3];
+            string[] strArray;
             int richtig = 0;
             int falsch = 0;
-            bool f = true;
+            bool allesRichtig = true;
             // Collects distinct characters in first-seen order as a comma-joined string.
             foreach (string str in testResult)
             {
@@ -100,7 +99,7 @@ namespace KanaTrain
             {
                 Label labelFalsch = new Label();
                 Label labelRichtig = new Label();
-                f = true;
+                allesRichtig = true;
                 int labelRichtigCounter = 0;
                 int labelFalschCounter = 0;
                 labelRichtig.ForeColor = Color.Green;
@@ -120,12 +119,12 @@ namespace KanaTrain
                         else if (uebungString.Substring(0, 5) == "false")
                         {
                             labelFalschCounter++;
-                            f = false;
+                            allesRichtig = false;
                         }
                     }
                 }
                 // richtig and falsch count characters, not answers.
-                if (f)
+                if (allesRichtig)
                 {
                     richtig++;
                 }
@@ -139,9 +138,9 @@ namespace KanaTrain
 
                 labelRichtig.Text = labelRichtigCounter.ToString();
                 labelRichtig.AutoSize = true;
-                // 0x32 is 50. The wrong count sits at left+10, the character box at left+30 (25
+                // The wrong count sits at left+10, the character box at left+30 (25
                 // wide) and the right count at left+60.
-                labelRichtig.Location = new Point((left + 10) + 0x32, top);
+                labelRichtig.Location = new Point((left + 10) + 50, top);
 
                 // A count of two digits is moved 7 px left, one of three 14 px, so it does not run
                 // into the character box.
@@ -158,12 +157,12 @@ namespace KanaTrain
                 TextBox textbox = new TextBox();
                 textbox.Location = new Point((left + 20) + 10, top);
                 textbox.Tag = eingabe;
-                textbox.Size = new Size(0x19, 20);
-                textbox.Font = new Font("MS Mincho", 12f, FontStyle.Regular, GraphicsUnit.Point, 0x80);
+                textbox.Size = new Size(25, 20);
+                textbox.Font = new Font("MS Mincho", 12f, FontStyle.Regular, GraphicsUnit.Point, 128);
                 textbox.TextAlign = HorizontalAlignment.Center;
                 textbox.Text = eingabe;
                 textbox.ReadOnly = true;
-                if (f)
+                if (allesRichtig)
                 {
                     textbox.BackColor = Color.LightGreen;
                 }
@@ -176,7 +175,7 @@ namespace KanaTrain
                 this.Controls.Add(labelFalsch);
                 // Rows are 25 px apart. After 10 rows (top 10 to 235) a new column starts 80 px to
                 // the right and the form widens by 70.
-                top += 0x19;
+                top += 25;
                 count++;
                 if (count == 10)
                 {
@@ -198,10 +197,9 @@ namespace KanaTrain
             labelRichtigText.AutoSize = true;
             labelRichtigText.Location = new Point(10, 300);
             labelRichtigText.Text = Properties.Language.Richtig + " :";
-            labelRichtigText.AutoSize = true;
 
             // These are shares of distinct characters, so 6 right out of 8 shows "6 (75%)".
-            double proz = ((double)richtig / (double)strMerkArray.Length);
+            double proz = (double)richtig / strMerkArray.Length;
             proz *= 100;
             Label labelRichtigZahl = new Label();
             labelRichtigZahl.AutoSize = true;
@@ -213,8 +211,7 @@ namespace KanaTrain
             labelFalschText.AutoSize = true;
             labelFalschText.Location = new Point(10, 320);
             labelFalschText.Text = Properties.Language.Falsch + " :";
-            labelFalschText.AutoSize = true;
-            proz = ((double)falsch / (double)strMerkArray.Length);
+            proz = (double)falsch / strMerkArray.Length;
             proz *= 100;
             Label labelFalschZahl = new Label();
             labelFalschZahl.AutoSize = true;

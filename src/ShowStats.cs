@@ -19,7 +19,6 @@ namespace KanaTrain
         public ShowStats(string[] testResult)
         {
             this.InitializeComponent();
-            this.merken = new string[testResult.Length];
             // merken shares the caller's array and holds no copy.
             this.merken = testResult;
             this.createControls(testResult);
