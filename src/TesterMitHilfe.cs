@@ -241,22 +241,22 @@ namespace KanaTrain
         {
             base.setCounter(countCorrect, countShown, rowCount);
             this.fortschrittAnzeigeLabel.Text = countCorrect.ToString() + "/" + countShown;
-            double x = ((double)countCorrect / (double)countShown);
-            x *= 100;
-            x = System.Convert.ToInt32(x);
-            this.fortschrittAnzeigeLabel.Text += " (" + System.Convert.ToInt32(x) + "%)";
+            double proz = countCorrect / countShown;
+            proz *= 100;
+            proz = System.Convert.ToInt32(proz);
+            this.fortschrittAnzeigeLabel.Text += " (" + proz + "%)";
             // All colours depend on the rounded percent that is shown. Convert.ToInt32 rounds half
             // to even, so 199 of 200 gives 99.5 and shows as 100% in blue, while 9 of 10 gives 90
             // and shows green.
-            if (System.Convert.ToInt32(x) == 100)
+            if (proz == 100)
             {
                 this.fortschrittAnzeigeLabel.ForeColor = Color.Blue;
             }
-            else if (x >= 90d)
+            else if (proz >= 90d)
             {
                 this.fortschrittAnzeigeLabel.ForeColor = Color.Green;
             }
-            else if (x >= 50d)
+            else if (proz >= 50d)
             {
                 this.fortschrittAnzeigeLabel.ForeColor = Color.Orange;
             }

@@ -37,21 +37,21 @@ namespace KanaTrain
             fortschrittAnzeigeLabel.Text = countCorrect.ToString() + "/" + countShown;
             // For example, 7 of 8 correct gives 87.5, which Convert.ToInt32 rounds to even as
             // "88%".
-            double e = (double)countCorrect / (double)countShown;
-            e = e * 100;
-            e = Convert.ToInt32(e);
-            fortschrittAnzeigeLabel.Text += " (" + Convert.ToInt32(e).ToString() + "%)";
+            double proz = countCorrect / countShown;
+            proz = proz * 100;
+            proz = Convert.ToInt32(proz);
+            fortschrittAnzeigeLabel.Text += " (" + proz.ToString() + "%)";
 
             // All tiers check the rounded value that is shown, so 89.6 shows "90%" in green.
-            if (Convert.ToInt32(e) == 100)
+            if (proz == 100)
             {
                 fortschrittAnzeigeLabel.ForeColor = Color.Blue;
             }
-            else if (e >= 90)
+            else if (proz >= 90)
             {
                 fortschrittAnzeigeLabel.ForeColor = Color.Green;
             }
-            else if (e >= 50)
+            else if (proz >= 50)
             {
                 fortschrittAnzeigeLabel.ForeColor = Color.Orange;
             }
