@@ -131,7 +131,7 @@ namespace KanaTrain
 			hiraString[2, 1] = "よ";
 			return hiraString;
 		}
-		public static string[,] fillHira_rareriruro(string[,] hiraString)
+		public static string[,] fillHira_rarirurero(string[,] hiraString)
 		{
 			// RARERIRURO
 			hiraString[0, 0] = "ra";

@@ -65,7 +65,7 @@ namespace KanaTrain
 
         private bool _falschHiragana_yayuyo;
 
-        private bool _falschHiragana_rareriruro;
+        private bool _falschHiragana_rarirurero;
 
         private bool _falschHiragana_wawon;
 
@@ -161,11 +161,11 @@ namespace KanaTrain
             set { _falschHiragana_yayuyo = value; }
         }
 
-        public bool Fillrareriruro
+        public bool Fillrarirurero
         {
-            get { return _falschHiragana_rareriruro; }
+            get { return _falschHiragana_rarirurero; }
 
-            set { _falschHiragana_rareriruro = value; }
+            set { _falschHiragana_rarirurero = value; }
         }
 
         public bool Fillwawon
@@ -306,7 +306,7 @@ namespace KanaTrain
                 FillHira.fillHira_hahifuheho(kana_hahifuheho);
                 FillHira.fillHira_mamimumemo(kana_mamimumemo);
                 FillHira.fillHira_yayuyo(kana_yayuyo);
-                FillHira.fillHira_rareriruro(kana_rareriruro);
+                FillHira.fillHira_rarirurero(kana_rarirurero);
                 FillHira.fillHira_wawon(kana_wawon);
                 FillHira.fillHira_gagigugego(kana_gagigugego);
                 FillHira.fillHira_zajizuzezo(kana_zajizuzezo);
@@ -337,7 +337,7 @@ namespace KanaTrain
                 FillKata.fillKata_hahifuheho(kana_hahifuheho);
                 FillKata.fillKata_mamimumemo(kana_mamimumemo);
                 FillKata.fillKata_yayuyo(kana_yayuyo);
-                FillKata.fillKata_rarirurero(kana_rareriruro);
+                FillKata.fillKata_rarirurero(kana_rarirurero);
                 FillKata.fillKata_wawon(kana_wawon);
                 FillKata.fillKata_gagigugego(kana_gagigugego);
                 FillKata.fillKata_zajizuzezo(kana_zajizuzezo);
@@ -381,7 +381,7 @@ namespace KanaTrain
         /// </summary>
         private string[,] kana_yayuyo = new string[3, 2];
 
-        private string[,] kana_rareriruro = new string[5, 2];
+        private string[,] kana_rarirurero = new string[5, 2];
 
         private string[,] kana_wawon = new string[3, 2];
 
@@ -568,14 +568,14 @@ namespace KanaTrain
                         zeichen = kana_yayuyo[num, 1];
                         break;
                     case vokaleEnum.kana_rarirurero:
-                        if (_falschHiragana_rareriruro)
+                        if (_falschHiragana_rarirurero)
                         {
                             flag = true;
                         }
 
                         num = zufallsGenerate.Next(0, 5);
-                        uebersetzung = kana_rareriruro[num, 0];
-                        zeichen = kana_rareriruro[num, 1];
+                        uebersetzung = kana_rarirurero[num, 0];
+                        zeichen = kana_rarirurero[num, 1];
                         break;
                     case vokaleEnum.kana_wawon:
                         if (_falschHiragana_wawon)

@@ -101,7 +101,7 @@ namespace KanaTrain
             }
         }
 
-        public Kana_Test(bool hira, bool _showHints, bool aeiuo, bool kakikukeko, bool sashisuseso, bool tachitsuteto, bool naninuneno, bool hahifuheho, bool mamimumemo, bool yayuyo, bool rareriruro, bool wawon, bool gagigugego, bool zajizuzezo, bool dadedo, bool babibubebo, bool papipupepo, bool pyapyupyo, bool byabyubyo, bool jajujo, bool gyagyugyo, bool ryaryuryo, bool myamyumyo, bool hyahyuhyo, bool nyanyunyo, bool chachucho, bool shashusho, bool kyakyukyo)
+        public Kana_Test(bool hira, bool _showHints, bool aeiuo, bool kakikukeko, bool sashisuseso, bool tachitsuteto, bool naninuneno, bool hahifuheho, bool mamimumemo, bool yayuyo, bool rarirurero, bool wawon, bool gagigugego, bool zajizuzezo, bool dadedo, bool babibubebo, bool papipupepo, bool pyapyupyo, bool byabyubyo, bool jajujo, bool gyagyugyo, bool ryaryuryo, bool myamyumyo, bool hyahyuhyo, bool nyanyunyo, bool chachucho, bool shashusho, bool kyakyukyo)
         {
             this.InitializeComponent();
             // All Fill flags must be set before Fill, which builds the pool from them.
@@ -113,7 +113,7 @@ namespace KanaTrain
             this.kanas.Fillhahifuheho = hahifuheho;
             this.kanas.Fillmamimumemo = mamimumemo;
             this.kanas.Fillyayuyo = yayuyo;
-            this.kanas.Fillrareriruro = rareriruro;
+            this.kanas.Fillrarirurero = rarirurero;
             this.kanas.Fillwawon = wawon;
             this.kanas.Fillgagigugego = gagigugego;
             this.kanas.Fillzajizuzezo = zajizuzezo;
