@@ -49,57 +49,57 @@ namespace KanaTrain
         /// True means the learner has selected this group for practice. Every flag starts false, so
         /// no group is eligible until at least one is set.
         /// </summary>
-        private bool _falschHiragana_aiueo;
+        private bool _fill_aiueo;
 
-        private bool _falschHiragana_kakikukeko;
+        private bool _fill_kakikukeko;
 
-        private bool _falschHiragana_sashisuseso;
+        private bool _fill_sashisuseso;
 
-        private bool _falschHiragana_tachitsuteto;
+        private bool _fill_tachitsuteto;
 
-        private bool _falschHiragana_naninuneno;
+        private bool _fill_naninuneno;
 
-        private bool _falschHiragana_hahifuheho;
+        private bool _fill_hahifuheho;
 
-        private bool _falschHiragana_mamimumemo;
+        private bool _fill_mamimumemo;
 
-        private bool _falschHiragana_yayuyo;
+        private bool _fill_yayuyo;
 
-        private bool _falschHiragana_rarirurero;
+        private bool _fill_rarirurero;
 
-        private bool _falschHiragana_wawon;
+        private bool _fill_wawon;
 
-        private bool _falschHiragana_gagigugego;
+        private bool _fill_gagigugego;
 
-        private bool _falschHiragana_zajizuzezo;
+        private bool _fill_zajizuzezo;
 
-        private bool _falschHiragana_dadedo;
+        private bool _fill_dadedo;
 
-        private bool _falschHiragana_babibubebo;
+        private bool _fill_babibubebo;
 
-        private bool _falschHiragana_papipupepo;
+        private bool _fill_papipupepo;
 
-        private bool _falschHiragana_pyapyupyo;
+        private bool _fill_pyapyupyo;
 
-        private bool _falschHiragana_byabyubyo;
+        private bool _fill_byabyubyo;
 
-        private bool _falschHiragana_jajujo;
+        private bool _fill_jajujo;
 
-        private bool _falschHiragana_gyagyugyo;
+        private bool _fill_gyagyugyo;
 
-        private bool _falschHiragana_ryaryuryo;
+        private bool _fill_ryaryuryo;
 
-        private bool _falschHiragana_myamyumyo;
+        private bool _fill_myamyumyo;
 
-        private bool _falschHiragana_hyahyuhyo;
+        private bool _fill_hyahyuhyo;
 
-        private bool _falschHiragana_nyanyunyo;
+        private bool _fill_nyanyunyo;
 
-        private bool _falschHiragana_chachucho;
+        private bool _fill_chachucho;
 
-        private bool _falschHiragana_shashusho;
+        private bool _fill_shashusho;
 
-        private bool _falschHiragana_kyakyukyo;
+        private bool _fill_kyakyukyo;
 
         /// <summary>
         /// Selection switch for the a-i-u-e-o group, exposed as a public read/write property so the
@@ -107,184 +107,184 @@ namespace KanaTrain
         /// </summary>
         public bool Fillaiueo
         {
-            get { return _falschHiragana_aiueo; }
+            get { return _fill_aiueo; }
 
-            set { _falschHiragana_aiueo = value; }
+            set { _fill_aiueo = value; }
         }
 
         public bool Fillkakikukeko
         {
-            get { return _falschHiragana_kakikukeko; }
+            get { return _fill_kakikukeko; }
 
-            set { _falschHiragana_kakikukeko = value; }
+            set { _fill_kakikukeko = value; }
         }
 
         public bool Fillsashisuseso
         {
-            get { return _falschHiragana_sashisuseso; }
+            get { return _fill_sashisuseso; }
 
-            set { _falschHiragana_sashisuseso = value; }
+            set { _fill_sashisuseso = value; }
         }
 
         public bool Filltachitsuteto
         {
-            get { return _falschHiragana_tachitsuteto; }
+            get { return _fill_tachitsuteto; }
 
-            set { _falschHiragana_tachitsuteto = value; }
+            set { _fill_tachitsuteto = value; }
         }
 
         public bool Fillnaninuneno
         {
-            get { return _falschHiragana_naninuneno; }
+            get { return _fill_naninuneno; }
 
-            set { _falschHiragana_naninuneno = value; }
+            set { _fill_naninuneno = value; }
         }
 
         public bool Fillhahifuheho
         {
-            get { return _falschHiragana_hahifuheho; }
+            get { return _fill_hahifuheho; }
 
-            set { _falschHiragana_hahifuheho = value; }
+            set { _fill_hahifuheho = value; }
         }
 
         public bool Fillmamimumemo
         {
-            get { return _falschHiragana_mamimumemo; }
+            get { return _fill_mamimumemo; }
 
-            set { _falschHiragana_mamimumemo = value; }
+            set { _fill_mamimumemo = value; }
         }
 
         public bool Fillyayuyo
         {
-            get { return _falschHiragana_yayuyo; }
+            get { return _fill_yayuyo; }
 
-            set { _falschHiragana_yayuyo = value; }
+            set { _fill_yayuyo = value; }
         }
 
         public bool Fillrarirurero
         {
-            get { return _falschHiragana_rarirurero; }
+            get { return _fill_rarirurero; }
 
-            set { _falschHiragana_rarirurero = value; }
+            set { _fill_rarirurero = value; }
         }
 
         public bool Fillwawon
         {
-            get { return _falschHiragana_wawon; }
+            get { return _fill_wawon; }
 
-            set { _falschHiragana_wawon = value; }
+            set { _fill_wawon = value; }
         }
 
         public bool Fillgagigugego
         {
-            get { return _falschHiragana_gagigugego; }
+            get { return _fill_gagigugego; }
 
-            set { _falschHiragana_gagigugego = value; }
+            set { _fill_gagigugego = value; }
         }
 
         public bool Fillzajizuzezo
         {
-            get { return _falschHiragana_zajizuzezo; }
+            get { return _fill_zajizuzezo; }
 
-            set { _falschHiragana_zajizuzezo = value; }
+            set { _fill_zajizuzezo = value; }
         }
 
         public bool Filldadedo
         {
-            get { return _falschHiragana_dadedo; }
+            get { return _fill_dadedo; }
 
-            set { _falschHiragana_dadedo = value; }
+            set { _fill_dadedo = value; }
         }
 
         public bool Fillbabibubebo
         {
-            get { return _falschHiragana_babibubebo; }
+            get { return _fill_babibubebo; }
 
-            set { _falschHiragana_babibubebo = value; }
+            set { _fill_babibubebo = value; }
         }
 
         public bool Fillpapipupepo
         {
-            get { return _falschHiragana_papipupepo; }
+            get { return _fill_papipupepo; }
 
-            set { _falschHiragana_papipupepo = value; }
+            set { _fill_papipupepo = value; }
         }
 
         public bool Fillpyapyupyo
         {
-            get { return _falschHiragana_pyapyupyo; }
+            get { return _fill_pyapyupyo; }
 
-            set { _falschHiragana_pyapyupyo = value; }
+            set { _fill_pyapyupyo = value; }
         }
 
         public bool Fillbyabyubyo
         {
-            get { return _falschHiragana_byabyubyo; }
+            get { return _fill_byabyubyo; }
 
-            set { _falschHiragana_byabyubyo = value; }
+            set { _fill_byabyubyo = value; }
         }
 
         public bool Filljajujo
         {
-            get { return _falschHiragana_jajujo; }
+            get { return _fill_jajujo; }
 
-            set { _falschHiragana_jajujo = value; }
+            set { _fill_jajujo = value; }
         }
 
         public bool Fillgyagyugyo
         {
-            get { return _falschHiragana_gyagyugyo; }
+            get { return _fill_gyagyugyo; }
 
-            set { _falschHiragana_gyagyugyo = value; }
+            set { _fill_gyagyugyo = value; }
         }
 
         public bool Fillryaryuryo
         {
-            get { return _falschHiragana_ryaryuryo; }
+            get { return _fill_ryaryuryo; }
 
-            set { _falschHiragana_ryaryuryo = value; }
+            set { _fill_ryaryuryo = value; }
         }
 
         public bool Fillmyamyumyo
         {
-            get { return _falschHiragana_myamyumyo; }
+            get { return _fill_myamyumyo; }
 
-            set { _falschHiragana_myamyumyo = value; }
+            set { _fill_myamyumyo = value; }
         }
 
         public bool Fillhyahyuhyo
         {
-            get { return _falschHiragana_hyahyuhyo; }
+            get { return _fill_hyahyuhyo; }
 
-            set { _falschHiragana_hyahyuhyo = value; }
+            set { _fill_hyahyuhyo = value; }
         }
 
         public bool Fillnyanyunyo
         {
-            get { return _falschHiragana_nyanyunyo; }
+            get { return _fill_nyanyunyo; }
 
-            set { _falschHiragana_nyanyunyo = value; }
+            set { _fill_nyanyunyo = value; }
         }
 
         public bool Fillchachucho
         {
-            get { return _falschHiragana_chachucho; }
+            get { return _fill_chachucho; }
 
-            set { _falschHiragana_chachucho = value; }
+            set { _fill_chachucho = value; }
         }
 
         public bool Fillshashusho
         {
-            get { return _falschHiragana_shashusho; }
+            get { return _fill_shashusho; }
 
-            set { _falschHiragana_shashusho = value; }
+            set { _fill_shashusho = value; }
         }
 
         public bool Fillkyakyukyo
         {
-            get { return _falschHiragana_kyakyukyo; }
+            get { return _fill_kyakyukyo; }
 
-            set { _falschHiragana_kyakyukyo = value; }
+            set { _fill_kyakyukyo = value; }
         }
 
         /// <summary>
@@ -433,7 +433,7 @@ namespace KanaTrain
         {
             // Used first as the group index and then as the row index within that group.
             int num = 0;
-            bool flag = false;
+            bool gefunden = false;
             // Lookup table from the random index to a group. Its order only has to cover every
             // enum member once, because the switch dispatches on the enum value rather than on the
             // position.
@@ -480,11 +480,11 @@ namespace KanaTrain
                 switch (kanaVokale[num])
                 {
                     case vokaleEnum.kana_aiueo:
-                        if (_falschHiragana_aiueo)
+                        if (_fill_aiueo)
                         {
                             // The flag is only ever set to true, never reset. Once an enabled
                             // group is drawn, the current pass finishes and the loop stops.
-                            flag = true;
+                            gefunden = true;
                         }
 
                         // num is reused here as the row index. The upper bound must not exceed the
@@ -497,9 +497,9 @@ namespace KanaTrain
                         zeichen = kana_aiueo[num, 1];
                         break;
                     case vokaleEnum.kana_kakikukeko:
-                        if (_falschHiragana_kakikukeko)
+                        if (_fill_kakikukeko)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 5);
@@ -507,9 +507,9 @@ namespace KanaTrain
                         zeichen = kana_kakikukeko[num, 1];
                         break;
                     case vokaleEnum.kana_sashisuseso:
-                        if (_falschHiragana_sashisuseso)
+                        if (_fill_sashisuseso)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 5);
@@ -517,9 +517,9 @@ namespace KanaTrain
                         zeichen = kana_sashisuseso[num, 1];
                         break;
                     case vokaleEnum.kana_tachitsuteto:
-                        if (_falschHiragana_tachitsuteto)
+                        if (_fill_tachitsuteto)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 5);
@@ -527,9 +527,9 @@ namespace KanaTrain
                         zeichen = kana_tachitsuteto[num, 1];
                         break;
                     case vokaleEnum.kana_naninuneno:
-                        if (_falschHiragana_naninuneno)
+                        if (_fill_naninuneno)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 5);
@@ -537,9 +537,9 @@ namespace KanaTrain
                         zeichen = kana_naninuneno[num, 1];
                         break;
                     case vokaleEnum.kana_hahifuheho:
-                        if (_falschHiragana_hahifuheho)
+                        if (_fill_hahifuheho)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 5);
@@ -547,9 +547,9 @@ namespace KanaTrain
                         zeichen = kana_hahifuheho[num, 1];
                         break;
                     case vokaleEnum.kana_mamimumemo:
-                        if (_falschHiragana_mamimumemo)
+                        if (_fill_mamimumemo)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 5);
@@ -557,9 +557,9 @@ namespace KanaTrain
                         zeichen = kana_mamimumemo[num, 1];
                         break;
                     case vokaleEnum.kana_yayuyo:
-                        if (_falschHiragana_yayuyo)
+                        if (_fill_yayuyo)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         // This group has 3 rows, so the row index runs from 0 to 2.
@@ -568,9 +568,9 @@ namespace KanaTrain
                         zeichen = kana_yayuyo[num, 1];
                         break;
                     case vokaleEnum.kana_rarirurero:
-                        if (_falschHiragana_rarirurero)
+                        if (_fill_rarirurero)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 5);
@@ -578,9 +578,9 @@ namespace KanaTrain
                         zeichen = kana_rarirurero[num, 1];
                         break;
                     case vokaleEnum.kana_wawon:
-                        if (_falschHiragana_wawon)
+                        if (_fill_wawon)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 3);
@@ -588,9 +588,9 @@ namespace KanaTrain
                         zeichen = kana_wawon[num, 1];
                         break;
                     case vokaleEnum.kana_gagigugego:
-                        if (_falschHiragana_gagigugego)
+                        if (_fill_gagigugego)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 5);
@@ -598,9 +598,9 @@ namespace KanaTrain
                         zeichen = kana_gagigugego[num, 1];
                         break;
                     case vokaleEnum.kana_zajizuzezo:
-                        if (_falschHiragana_zajizuzezo)
+                        if (_fill_zajizuzezo)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 7);
@@ -608,9 +608,9 @@ namespace KanaTrain
                         zeichen = kana_zajizuzezo[num, 1];
                         break;
                     case vokaleEnum.kana_dadedo:
-                        if (_falschHiragana_dadedo)
+                        if (_fill_dadedo)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 3);
@@ -618,9 +618,9 @@ namespace KanaTrain
                         zeichen = kana_dadedo[num, 1];
                         break;
                     case vokaleEnum.kana_babibubebo:
-                        if (_falschHiragana_babibubebo)
+                        if (_fill_babibubebo)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 5);
@@ -628,9 +628,9 @@ namespace KanaTrain
                         zeichen = kana_babibubebo[num, 1];
                         break;
                     case vokaleEnum.kana_papipupepo:
-                        if (_falschHiragana_papipupepo)
+                        if (_fill_papipupepo)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 5);
@@ -638,9 +638,9 @@ namespace KanaTrain
                         zeichen = kana_papipupepo[num, 1];
                         break;
                     case vokaleEnum.kana_pyapyupyo:
-                        if (_falschHiragana_pyapyupyo)
+                        if (_fill_pyapyupyo)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 3);
@@ -648,9 +648,9 @@ namespace KanaTrain
                         zeichen = kana_pyapyupyo[num, 1];
                         break;
                     case vokaleEnum.kana_byabyubyo:
-                        if (_falschHiragana_byabyubyo)
+                        if (_fill_byabyubyo)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 3);
@@ -658,9 +658,9 @@ namespace KanaTrain
                         zeichen = kana_byabyubyo[num, 1];
                         break;
                     case vokaleEnum.kana_jajujo:
-                        if (_falschHiragana_jajujo)
+                        if (_fill_jajujo)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 6);
@@ -668,9 +668,9 @@ namespace KanaTrain
                         zeichen = kana_jajujo[num, 1];
                         break;
                     case vokaleEnum.kana_gyagyugyo:
-                        if (_falschHiragana_gyagyugyo)
+                        if (_fill_gyagyugyo)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 3);
@@ -678,9 +678,9 @@ namespace KanaTrain
                         zeichen = kana_gyagyugyo[num, 1];
                         break;
                     case vokaleEnum.kana_ryaryuryo:
-                        if (_falschHiragana_ryaryuryo)
+                        if (_fill_ryaryuryo)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 3);
@@ -688,9 +688,9 @@ namespace KanaTrain
                         zeichen = kana_ryaryuryo[num, 1];
                         break;
                     case vokaleEnum.kana_myamyumyo:
-                        if (_falschHiragana_myamyumyo)
+                        if (_fill_myamyumyo)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 3);
@@ -698,9 +698,9 @@ namespace KanaTrain
                         zeichen = kana_myamyumyo[num, 1];
                         break;
                     case vokaleEnum.kana_hyahyuhyo:
-                        if (_falschHiragana_hyahyuhyo)
+                        if (_fill_hyahyuhyo)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 3);
@@ -708,9 +708,9 @@ namespace KanaTrain
                         zeichen = kana_hyahyuhyo[num, 1];
                         break;
                     case vokaleEnum.kana_nyanyunyo:
-                        if (_falschHiragana_nyanyunyo)
+                        if (_fill_nyanyunyo)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 3);
@@ -718,9 +718,9 @@ namespace KanaTrain
                         zeichen = kana_nyanyunyo[num, 1];
                         break;
                     case vokaleEnum.kana_chachucho:
-                        if (_falschHiragana_chachucho)
+                        if (_fill_chachucho)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 3);
@@ -728,9 +728,9 @@ namespace KanaTrain
                         zeichen = kana_chachucho[num, 1];
                         break;
                     case vokaleEnum.kana_shashusho:
-                        if (_falschHiragana_shashusho)
+                        if (_fill_shashusho)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 3);
@@ -738,9 +738,9 @@ namespace KanaTrain
                         zeichen = kana_shashusho[num, 1];
                         break;
                     case vokaleEnum.kana_kyakyukyo:
-                        if (_falschHiragana_kyakyukyo)
+                        if (_fill_kyakyukyo)
                         {
-                            flag = true;
+                            gefunden = true;
                         }
 
                         num = zufallsGenerate.Next(0, 3);
@@ -749,7 +749,7 @@ namespace KanaTrain
                         break;
                 }
             }
-            while (!(flag == true));
+            while (!gefunden);
         }
     }
 }
