@@ -40,7 +40,7 @@ namespace KanaTrain
 
         private void kanaDataGridView_Sorted(object sender, EventArgs e)
         {
-            //Zeilen mit Fehlern einf•rben
+            //Zeilen mit Fehlern einfärben
             DataGridView dgv = (DataGridView)sender;
             foreach (DataGridViewRow row in dgv.Rows)
             {
