@@ -472,10 +472,10 @@ namespace KanaTrain
             // pass always comes from an enabled group.
             do
             {
-                // Next(0, 26) returns 0 to 25, which covers all 26 entries of kanaVokale. The
+                // The draw returns 0 to 25, which covers all 26 entries of kanaVokale. The
                 // group is drawn first and the row second. Each enabled group is equally likely,
                 // so a 3-row group's characters come up more often than a 5-row group's.
-                num = zufallsGenerate.Next(0, 26);
+                num = zufallsGenerate.Next(0, kanaVokale.Length);
 
                 switch (kanaVokale[num])
                 {
